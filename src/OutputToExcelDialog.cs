@@ -54,6 +54,95 @@ namespace BrilaVex
             }
         }
 
+        //============================================================================
+        // button_exportToExcel_Click()
+        //============================================================================
+        private void button_exportToExcel_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "Excel Datei|*.xls";
+            saveFileDialog.Title = "Datei exportieren";
+            saveFileDialog.OverwritePrompt = true;
+
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                DataGridView dataGridView = mainFrame.dataGridView;
+                mainFrame.toolStripProgressBar.ProgressBar.Value = 0;
+                mainFrame.toolStripProgressBar.ProgressBar.Maximum = dataGridView.Rows.Count;
+
+                try
+                {
+                    Excel.Application application = new Excel.Application();
+                    Excel.Workbook workbook = application.Workbooks.Add();
+                    Excel.Worksheet worksheet = (Excel.Worksheet)workbook.Worksheets[1];
+
+                    // Horizontal: each field takes as many columns as it has values at most in
+                    // any row, so that the fields stay aligned.
+                    int[] widths = new int[dataGridView.Columns.Count];
+                    for (int row = 0; row < dataGridView.Rows.Count; row++)
+                        for (int column = 2; column < dataGridView.Columns.Count; column++)
+                            widths[column] = Math.Max(widths[column], splitValues(dataGridView.Rows[row].Cells[column]).Length);
+
+                    int sheetRow = 1;
+                    for (int row = 0; row < dataGridView.Rows.Count; row++)
+                    {
+                        // Vertical: the next grid row starts below the record's tallest cell.
+                        int height = 1;
+                        int sheetColumn = 1;
+                        for (int column = 2; column < dataGridView.Columns.Count; column++)
+                        {
+                            string[] values = splitValues(dataGridView.Rows[row].Cells[column]);
+                            for (int i = 0; i < values.Length; i++)
+                            {
+                                if (radioButton_alignmentVertical.Checked)
+                                    worksheet.Cells[sheetRow + i, column - 1] = values[i];
+                                else
+                                    worksheet.Cells[sheetRow, sheetColumn + i] = values[i];
+                            }
+                            height = Math.Max(height, values.Length);
+                            sheetColumn += widths[column];
+                        }
+                        sheetRow += radioButton_alignmentVertical.Checked ? height : 1;
+                        mainFrame.toolStripProgressBar.ProgressBar.Value += 1;
+                        mainFrame.toolStripProgressBar.ProgressBar.Update();
+                    }
+                    workbook.SaveAs(saveFileDialog.FileName);
+
+                    // leave Excel open with the file when export is complete?
+                    if (checkBox_completionOpenExcelFile.Checked == true)
+                        application.Visible = true;
+                    else
+                    {
+                        workbook.Close();
+                        application.Quit();
+                    }
+                    releaseObject(worksheet);
+                    releaseObject(workbook);
+                    releaseObject(application);
+
+                    Close();
+
+                    if (checkBox_completionExitOnixAuswerter.Checked == true)
+                        mainFrame.Close();
+
+                    mainFrame.toolStripProgressBar.ProgressBar.Value = 0;
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Ein Fehler ist aufgetreten: " + ex.Message);
+                    mainFrame.toolStripProgressBar.ProgressBar.Value = 0;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The values of one grid cell, one per line of its text.
+        /// </summary>
+        private static string[] splitValues(DataGridViewCell cell)
+        {
+            return cell.Value.ToString().Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
+        }
+
 
 
 

@@ -122,7 +122,7 @@ namespace BrilaVex
         /// "no template" apart from an empty one. ".txt" is added unless the name already ends in
         /// it, ignoring case.
         /// </summary>
-        private List<Onix21Field> parseTemplate(string name)
+        internal static List<Onix21Field> parseTemplate(string name)
         {
             List<Onix21Field> fieldList = new List<Onix21Field>();
 
@@ -185,13 +185,18 @@ namespace BrilaVex
         private void updateTemplateList()
         {
             this.listBox_templateList.Items.Clear();
+            this.listBox_templateList.Items.AddRange(templateNames());
+        }
+
+        internal static string[] templateNames()
+        {
             string[] files = Directory.GetFiles(Application.StartupPath + "\\" + "Templates");
             for (int i = 0; i < files.Length; i++)
             {
                 files[i] = Path.GetFileNameWithoutExtension(files[i]);
             }
             Array.Sort(files);
-            this.listBox_templateList.Items.AddRange(files);
+            return files;
         }
 
         /// <summary>
@@ -237,7 +242,7 @@ namespace BrilaVex
 
             string selectedTemplate = this.listBox_templateList.SelectedItem.ToString();
 
-            List<Onix21Field> fieldList = this.parseTemplate(selectedTemplate);
+            List<Onix21Field> fieldList = parseTemplate(selectedTemplate);
 
             this.treeView_usedFields.Nodes.Clear();
             System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
