@@ -56,10 +56,10 @@ namespace BrilaVex
             }
             this.updateTemplateList();
 
-            // Requires at least one file in the Templates folder, because setting index 0 on an
-            // empty list throws. Setting it also fires SelectedIndexChanged, which loads that
-            // template into the left tree.
-            this.listBox_templateList.SelectedIndex = 0;
+            // Setting index 0 fires SelectedIndexChanged, which loads that template into the left
+            // tree. An empty Templates folder leaves nothing to select.
+            if (this.listBox_templateList.Items.Count > 0)
+                this.listBox_templateList.SelectedIndex = 0;
         }
         
         /// <summary>
