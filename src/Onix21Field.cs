@@ -19,7 +19,7 @@ namespace BrilaVex
             this.codeList = codeList;
 
             if (composite == null)
-                composite = "";
+                this.composite = "";
         }
     }//end of Onix21Field
 }
