@@ -113,6 +113,7 @@ namespace BrilaVex
                     fieldList.Add(new Onix21Field(field, label, composite, codeList));
                 }
             }
+            reader.Close();
 
             return fieldList;
         }

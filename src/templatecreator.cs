@@ -107,6 +107,7 @@ namespace BrilaVex
 					}
 				}
 			}
+			sr.Close();
 			return retList;
 		}
 		#endregion
