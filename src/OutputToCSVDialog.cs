@@ -55,32 +55,33 @@ namespace BrilaVex
                 try
                 {
                     // Write data in DataGridView to .csv file
-                    StreamWriter outputFile = new StreamWriter(saveFileDialog.FileName, false);
-                    for (int row = 0; row < mainFrame.dataGridView.Rows.Count; row++)
+                    using (StreamWriter outputFile = new StreamWriter(saveFileDialog.FileName, false))
                     {
-                        // Starts at index 2, so the first two grid columns are never exported.
-                        for (int column = 2; column < mainFrame.dataGridView.Columns.Count; column++)
+                        for (int row = 0; row < mainFrame.dataGridView.Rows.Count; row++)
                         {
-                            string currentField = mainFrame.dataGridView.Rows[row].Cells[column].Value.ToString();
-                            // Line breaks inside a cell become the multi-value separator so each
-                            // record stays on one line, e.g. "A\r\nB" with "|" gives "A|B".
-                            currentField = currentField.Replace(Environment.NewLine, textBox_multipleValuesPerFieldSeparator.Text);
+                            // Starts at index 2, so the first two grid columns are never exported.
+                            for (int column = 2; column < mainFrame.dataGridView.Columns.Count; column++)
+                            {
+                                string currentField = mainFrame.dataGridView.Rows[row].Cells[column].Value.ToString();
+                                // Line breaks inside a cell become the multi-value separator so each
+                                // record stays on one line, e.g. "A\r\nB" with "|" gives "A|B".
+                                currentField = currentField.Replace(Environment.NewLine, textBox_multipleValuesPerFieldSeparator.Text);
 
-                            outputFile.Write(currentField);
-                            // No separator follows the row's last cell, so fields A, B, C give
-                            // "A#B#C" with the default "#".
-                            if (column != mainFrame.dataGridView.Rows[row].Cells.Count - 1)
-                                outputFile.Write(textBox_fieldSeparator.Text);
+                                outputFile.Write(currentField);
+                                // No separator follows the row's last cell, so fields A, B, C give
+                                // "A#B#C" with the default "#".
+                                if (column != mainFrame.dataGridView.Rows[row].Cells.Count - 1)
+                                    outputFile.Write(textBox_fieldSeparator.Text);
+                            }
+                            outputFile.WriteLine("");
+                            mainFrame.toolStripProgressBar.ProgressBar.Value += 1;
+                            // The loop runs on the UI thread, so the bar is repainted explicitly after
+                            // each row.
+                            mainFrame.toolStripProgressBar.ProgressBar.Update();
                         }
-                        outputFile.WriteLine("");
-                        mainFrame.toolStripProgressBar.ProgressBar.Value += 1;
-                        // The loop runs on the UI thread, so the bar is repainted explicitly after
-                        // each row.
-                        mainFrame.toolStripProgressBar.ProgressBar.Update();
                     }
-                    // Closing flushes the writer, so the file is complete before it is opened
-                    // below.
-                    outputFile.Close();
+                    // Leaving the using block closes the writer, after a failed row too, and flushes
+                    // it, so the file is complete before it is opened below.
 
                     // open csv file when export is complete?
                     if (checkBox_completionOpenCSVFile.Checked == true)
