@@ -154,7 +154,7 @@ namespace BrilaVex
                     string composite = "";
                     string codeList = "";
 
-                    while (!zeile. Equals("[EndElement]"))
+                    while (!zeile.Equals("[EndElement]"))
                     {
                         zeile = reader.ReadLine().Trim();
 
