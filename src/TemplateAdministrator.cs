@@ -246,7 +246,6 @@ namespace BrilaVex
             List<Onix21Field> fieldList = parseTemplate(selectedTemplate);
 
             this.treeView_usedFields.Nodes.Clear();
-            System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
 
             if (fieldList == null)
                 return;
